@@ -7,6 +7,8 @@ namespace Ones.Local.Client
     {
         static void Main(string[] args)
         {
+            string host = System.Configuration.ConfigurationManager.AppSettings["apiHost"];
+            if (host != null) Api.host = RequestLogMo.host = host;
             try
             {
                 if(!Utils.isSettlement) Databank.Settlement();
