@@ -33,7 +33,7 @@ namespace Stubs.Service
 
         public StandIn()
         {
-            var data = JObject.Parse(File.ReadAllText(Path.Combine(Path.GetDirectoryName(typeof(StandIn).Assembly.Location), "data.json")));
+            var data = JObject.Parse(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.json")));
             users = (JArray)data["users"];
             printers = (JArray)data["printers"];
             foreach (JObject sale in data["sales"]) Sales[(string)sale["id"]] = sale;
