@@ -36,7 +36,7 @@ namespace System.Printing
 
         public IEnumerable<PrintSystemJobInfo> GetPrintJobInfoCollection()
         {
-            return jobs.ToList();
+            return jobs;
         }
     }
 

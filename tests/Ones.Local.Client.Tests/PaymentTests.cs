@@ -16,9 +16,9 @@ namespace Ones.Local.Client.Tests
             this.program = program;
         }
 
-        private JObject PurchaseTDB(string saleId, params string[] more)
+        private JObject PurchaseTDB(string saleId)
         {
-            return program.Call(new[] { "purchaseTDB: 1", "devport: COM3", "saleId: " + saleId, "paymentType: 2", "amount: 25000", User, Password }.Concat(more).ToArray());
+            return program.Call("purchaseTDB: 1", "devport: COM3", "saleId: " + saleId, "paymentType: 2", "amount: 25000", User, Password);
         }
 
         private JObject PurchaseKhaan(string saleId, string amount, string password = Password)
