@@ -30,7 +30,7 @@ namespace Ones.Local.Client
         {
             this.InitializeComponent();
             _runThread = true;
-            new Thread(Init).Start();
+            new Thread(Init) { IsBackground = true }.Start();
         }
 
         private void Init()
@@ -85,8 +85,9 @@ namespace Ones.Local.Client
 
                     if (result_.code.Trim() == "0" || result_.code.Trim() == "95")
                     {
-                        success = true;
-                        Api.MemberSalePay(saleId, result_.amount, paymentType, true);
+                        var paid = Api.MemberSalePay(saleId, result_.amount, paymentType, true);
+                        success = paid.status;
+                        if (!success) message = paid.message;
                     }
                     else if (result_.code.Trim() == "94")
                     {
@@ -132,6 +133,11 @@ namespace Ones.Local.Client
                                     MemberSale mSale = JsonConvert.DeserializeObject<MemberSale>(response);
                                     lastSale = mSale;
                                 }
+                            }
+                            else
+                            {
+                                success = false;
+                                result_.TextResponse = result.message;
                             }
                         }
                         else
@@ -202,7 +208,8 @@ namespace Ones.Local.Client
                     }
                     catch (Exception ex)
                     {
-                        Sale sale = JsonConvert.DeserializeObject<Sale>(dataStr);
+                        Sale sale = null;
+                        try { sale = JsonConvert.DeserializeObject<Sale>(dataStr); } catch (JsonException) { }
                         RequestLogMo.request(ex.Message, sale, defaultPrinter);
                         throw;
                     }
@@ -232,7 +239,8 @@ namespace Ones.Local.Client
             }
             catch (Exception ex)
             {
-                Sale sale = JsonConvert.DeserializeObject<Sale>(dataStr);
+                Sale sale = null;
+                try { sale = JsonConvert.DeserializeObject<Sale>(dataStr); } catch (JsonException) { }
                 RequestLogMo.request(ex.Message, sale, defaultPrinter);
 
                 SendResponse(context.Response, MyResult.error(false, ex.Message).toString());
@@ -293,6 +301,7 @@ namespace Ones.Local.Client
                 {
                     RequestLogMo.request(ex.Message, sale, printerName);
                     Console.WriteLine("Failed to print: " + ex.Message);
+                    throw;
                 }
             }
         }

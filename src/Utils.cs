@@ -376,8 +376,9 @@ namespace Ones.Local.Client
                 RestSharp.IRestResponse response = client.Execute(request);
                 DatabankResp result = Newtonsoft.Json.JsonConvert.DeserializeObject<DatabankResp>(response.Content);
                 // The ping counts as successful only when status_code is exactly "ok". Otherwise
-                // the service message body is returned as the error.
-                return result.status_code == "ok" ? MyResult.success(true) : MyResult.error(false, result.msg.body);
+                // the service message body is returned as the error, or without one the fixed text
+                // for a card reader that is not connected.
+                return result.status_code == "ok" ? MyResult.success(true) : result.msg != null ? MyResult.error(false, result.msg.body) : MyResult.error(false, "Карт уншигч холболтгүй байна");
 
             }
             catch (Exception e)
@@ -430,6 +431,7 @@ namespace Ones.Local.Client
                 request.AddParameter("application/json", Newtonsoft.Json.JsonConvert.SerializeObject(body), RestSharp.ParameterType.RequestBody);
                 RestSharp.IRestResponse response = client.Execute(request);
                 result = Newtonsoft.Json.JsonConvert.DeserializeObject<DatabankResp>(response.Content);
+                if (result.response == null) result.response = new DatabankRespBody();
                 // A transaction counts as approved only when the local service reports status true
                 // and the bank response code is "000". The sale id is attached so the back office
                 // can link the transaction to the order.
@@ -454,7 +456,7 @@ namespace Ones.Local.Client
             {
                 DatabankResp r = new DatabankResp();
                 r.response = new DatabankRespBody();
-                // This runs when the response could not be read or had no body. Only the exception
+                // This runs when the response could not be read. Only the exception
                 // message is reported, and no sale id or status is set.
                 if (result == null||result.response == null)
                 {
@@ -640,7 +642,7 @@ namespace Ones.Local.Client
             {
                 if (string.IsNullOrEmpty(this.CustomerCode) && string.IsNullOrEmpty(this.Name))
                     return "ИРГЭН ТАНД ОЧИХ БАРИМТ";
-                else if (string.IsNullOrEmpty(this.CustomerCode) && string.IsNullOrEmpty(this.Name))
+                else if (!string.IsNullOrEmpty(this.CustomerCode))
                     return "БАЙГУУЛЛАГАД ОЧИХ БАРИМТ";
                 else
                     return "ДАРАА ТӨЛБӨР";
@@ -839,6 +841,7 @@ namespace Ones.Local.Client
                 result = link.Exchange(ref packetIn, ref packetOut, 5000000);
                 if (result != 0)
                 {
+                    link.FreeResources();
                     throw new Exception("Exception during Exchange: " + link.ErrorDescription);
                 }
                 link.FreeResources();
@@ -879,6 +882,7 @@ namespace Ones.Local.Client
                 result = link.Exchange(ref packetIn, ref packetOut, 5000000);
                 if (result != 0)
                 {
+                    link.FreeResources();
                     return MyResult.error(false, "Exception during DCExchange: " + link.ErrorDescription);
                 }
                 link.FreeResources();
@@ -926,6 +930,7 @@ namespace Ones.Local.Client
                 res = link.Exchange(ref packetIn, ref packetOut, 5000000);
                 if (res != 0)
                 {
+                    link.FreeResources();
                     throw new Exception("Exception during DCExchange: " + link.ErrorDescription);
                 }
                 link.FreeResources();

@@ -1,4 +1,5 @@
 using System.IO;
+using System.Net;
 using System.Linq;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -21,11 +22,12 @@ namespace Ones.Local.Client.Tests
             return Directory.Exists(spool) ? Directory.GetFiles(spool).OrderBy(f => f).ToArray() : new string[0];
         }
 
-        private static string SaleBody(string number)
+        private static string SaleBody(string number, string customerCode = null)
         {
             return new JObject
             {
                 ["Number"] = number,
+                ["CustomerCode"] = customerCode,
                 ["Date"] = "2026-12-13T10:25:00",
                 ["printCount"] = 2,
                 ["TotalPrice"] = 27500,
@@ -60,21 +62,39 @@ namespace Ones.Local.Client.Tests
                 Assert.Contains("1 Цай 2 5000", text);
                 Assert.Contains("2 Бууз 1 17500", text);
                 Assert.Contains("RRN: 261213000123", text);
+                Assert.Contains("ИРГЭН ТАНД ОЧИХ БАРИМТ", text);
             }
 
-            program.Request(SaleBody("100525"), "print: 1");
+            // A customer's code makes the bill the organisation's.
+            program.Request(SaleBody("100525", "6228801"), "print: 1");
             string[] second = Jobs();
             Assert.Equal(2, second.Length);
             Assert.Empty(second.Intersect(first));
             Assert.All(second.Select(File.ReadAllText), text => Assert.Contains("100525", text));
+            Assert.All(second.Select(File.ReadAllText), text => Assert.Contains("БАЙГУУЛЛАГАД ОЧИХ БАРИМТ", text));
         }
 
         [Fact]
-        public void Print_WithAnEmptyBodyPrintsNothing()
+        public void Print_WithNoSaleInTheBodyPrintsNothing()
         {
             string[] before = Jobs();
             Assert.Equal("", program.Request("", "print: 1"));
+            Assert.False((bool)JObject.Parse(program.Request("not a sale", "print: 1"))["status"]);
             Assert.Equal(before, Jobs());
+        }
+
+        [Fact]
+        public void ClosingTheWindow_EndsTheProgramAndFreesItsPort()
+        {
+            try
+            {
+                Assert.True(program.CloseWindow());
+                Assert.Throws<WebException>(() => program.Request("", "getVersion: 1"));
+            }
+            finally
+            {
+                program.Start();
+            }
         }
     }
 }

@@ -119,6 +119,14 @@ namespace Ones.Local.Client.Tests
             Assert.False((bool)answer["status"]);
             Assert.Equal("Member sale was not found.", (string)answer["message"]);
 
+            // The card is charged for a sale that the back office doesn't know: its reason, not success.
+            answer = PurchaseTDB(Guid.NewGuid().ToString());
+            Assert.False((bool)answer["status"]);
+            Assert.Equal("Member sale was not found.", (string)answer["message"]);
+            answer = program.Call("purchaseGolomt: 1", "terminalId: 13121311", "saleId: " + Guid.NewGuid(), "paymentType: 2", "amount: 12500", User, Password);
+            Assert.False((bool)answer["status"]);
+            Assert.Equal("Member sale was not found.", (string)answer["message"]);
+
             // The Databank service declines the amount.
             answer = PurchaseKhaan(sale, "0");
             Assert.False((bool)answer["status"]);

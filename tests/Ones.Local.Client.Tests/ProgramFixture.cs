@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
+using System.Runtime.InteropServices;
 using System.Text;
 using System.Threading;
 using Newtonsoft.Json.Linq;
@@ -24,7 +25,7 @@ namespace Ones.Local.Client.Tests
         public const string User = "username: cashier", Password = "password: cashier123";
         public readonly StandIn Service = new StandIn();
         public readonly string ProgramDir;
-        private readonly Process program;
+        private Process program;
 
         public ProgramFixture()
         {
@@ -32,6 +33,13 @@ namespace Ones.Local.Client.Tests
             string configuration = Directory.GetParent(tests).Name;
             ProgramDir = Path.GetFullPath(Path.Combine(tests, "..", "..", "..", "..", "..", "src", "bin", configuration, "net48"));
             Service.Start();
+            Start();
+        }
+
+        /// <summary>Starts the program, ending one that is still running, and waits for its listener.</summary>
+        public void Start()
+        {
+            if (program != null && !program.HasExited) program.Kill();
             program = Process.Start(new ProcessStartInfo("mono", "Ones.Local.Client.exe") { WorkingDirectory = ProgramDir, UseShellExecute = false });
             for (int i = 0; i < 120; i++)
             {
@@ -76,6 +84,46 @@ namespace Ones.Local.Client.Tests
         {
             lock (Service) return Service.Sales[id];
         }
+
+        /// <summary>
+        /// Closes the program's window as a window manager's close button does (WM_DELETE_WINDOW), and
+        /// tells whether the program then ends.
+        /// </summary>
+        public bool CloseWindow()
+        {
+            IntPtr display = XOpenDisplay(null), root, parent, children;
+            int count;
+            XQueryTree(display, XDefaultRootWindow(display), out root, out parent, out children, out count);
+            for (int i = 0; i < count; i++)
+            {
+                IntPtr window = Marshal.ReadIntPtr(children, i * IntPtr.Size), name;
+                if (XFetchName(display, window, out name) == 0 || Marshal.PtrToStringAnsi(name) != "Ones Local Service") continue;
+                var close = new XClientMessageEvent { type = 33, window = window, message_type = XInternAtom(display, "WM_PROTOCOLS", false), format = 32 };
+                close.data = XInternAtom(display, "WM_DELETE_WINDOW", false);
+                XSendEvent(display, window, false, IntPtr.Zero, ref close);
+            }
+            XCloseDisplay(display);
+            return program.WaitForExit(10000);
+        }
+
+        [StructLayout(LayoutKind.Sequential, Size = 192)]
+        private struct XClientMessageEvent
+        {
+            public int type;
+            public IntPtr serial;
+            public bool send_event;
+            public IntPtr display, window, message_type;
+            public int format;
+            public IntPtr data;
+        }
+
+        [DllImport("libX11.so.6")] private static extern IntPtr XOpenDisplay(string name);
+        [DllImport("libX11.so.6")] private static extern IntPtr XDefaultRootWindow(IntPtr display);
+        [DllImport("libX11.so.6")] private static extern int XQueryTree(IntPtr display, IntPtr window, out IntPtr root, out IntPtr parent, out IntPtr children, out int count);
+        [DllImport("libX11.so.6")] private static extern int XFetchName(IntPtr display, IntPtr window, out IntPtr name);
+        [DllImport("libX11.so.6")] private static extern IntPtr XInternAtom(IntPtr display, string name, bool onlyIfExists);
+        [DllImport("libX11.so.6")] private static extern int XSendEvent(IntPtr display, IntPtr window, bool propagate, IntPtr mask, ref XClientMessageEvent e);
+        [DllImport("libX11.so.6")] private static extern int XCloseDisplay(IntPtr display);
 
         public void Dispose()
         {
