@@ -10,7 +10,6 @@ using DevExpress.XtraReports.UI;
 using System.Drawing.Printing;
 using System.Printing;
 using System.Threading;
-using System.Text;
 using System.Runtime.CompilerServices;
 using static System.Net.WebRequestMethods;
 using DevExpress.XtraPrinting;
@@ -286,9 +285,9 @@ namespace Ones.Local.Client
             return JsonConvert.SerializeObject(resp);
         }
 
-        private void PrintReceipt(Sale sale, string printerName, bool isFisrt = false)
+        private void PrintReceipt(Sale sale, string printerName, bool isFirst = false)
         {
-            using (ReportPrintTool toolPrint = new ReportPrintTool(printerName == "Pos58" ? LoadReceiptReport58(sale, isFisrt) : LoadReceiptReport80(sale, isFisrt), false))
+            using (ReportPrintTool toolPrint = new ReportPrintTool(printerName == "Pos58" ? LoadReceiptReport58(sale, isFirst) : LoadReceiptReport80(sale, isFirst), false))
             {
                 try
                 {
