@@ -48,7 +48,7 @@ namespace Ones.Local.Client
             float dpi = 165;
             var subReportControl = new DevExpress.XtraReports.UI.XRSubreport
             {
-                SizeF = new SizeF(Convert.ToInt32(670), 1)
+                SizeF = new SizeF(670, 1)
             };
             ReportHeader.Controls.Add(subReportControl);
 

@@ -106,7 +106,7 @@ namespace Ones.Local.Client
 
             // Only the first slip keeps the footer, so later sections print no lottery, QR or
             // barcode even when the sale has a lottery.
-            this.ReportFooter.Visible = isFirst == true;
+            this.ReportFooter.Visible = isFirst;
             this.xrItemName.DataBindings.Add("Text", posAPI, "SalePosAPIItems.ItemName");
             this.xrRowId.DataBindings.Add("Text", posAPI, "SalePosAPIItems.ItemName");
             this.xrPrice.DataBindings.Add("Text", posAPI, "SalePosAPIItems.Price", "{0:###0.##}");

@@ -184,9 +184,8 @@ namespace Ones.Local.Client
                 p.StandardInput.Close();
                 p.Close();
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string exxx = ex.Message.ToString();
             }
         }
 

@@ -284,7 +284,7 @@ namespace Ones.Local.Client
                 RequestLogMo log = new RequestLogMo();
 
                 log.date = DateTime.Now;
-                log.data = Newtonsoft.Json.JsonConvert.SerializeObject(sale).ToString();
+                log.data = Newtonsoft.Json.JsonConvert.SerializeObject(sale);
                 log.username = "printer";
                 // The note is built by joining the caller's note, the application version and the
                 // printer name with no separators.
