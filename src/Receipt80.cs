@@ -43,9 +43,9 @@ namespace Ones.Local.Client
             xrTotalNonCashAmount.DataBindings.Add("Text", sale, "TotalNonCashAmount", "{0:#,##0.##}");
             xrTotalTaxPrice.DataBindings.Add("Text", sale, "TotalTaxPrice", "{0:#,##0.##}");
 
-            // This is a vertical offset in tenths of a millimetre, not a resolution. 165 puts the
-            // item list just below the buyer table, which ends at about 162.1.
-            float dpi = 165;
+            // The subreport's top, in tenths of a millimetre. 165 puts the item list just below the
+            // buyer table, which ends at about 162.1.
+            float subReportTop = 165;
             var subReportControl = new DevExpress.XtraReports.UI.XRSubreport
             {
                 SizeF = new SizeF(670, 1)
@@ -53,8 +53,8 @@ namespace Ones.Local.Client
             ReportHeader.Controls.Add(subReportControl);
 
             subReportControl.Dpi = 254F;
-            subReportControl.LocationFloat = new DevExpress.Utils.PointFloat(0F, dpi);
-            subReportControl.Name = "subReport" + dpi.ToString("#");
+            subReportControl.LocationFloat = new DevExpress.Utils.PointFloat(0F, subReportTop);
+            subReportControl.Name = "subReport" + subReportTop.ToString("#");
 
             subReport = new ReceiptItemVat80(sale, isFirst);
 

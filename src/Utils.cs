@@ -618,11 +618,11 @@ namespace Ones.Local.Client
                 Trace_no = ""
             };
 
-            SalePosAPI baginDates = new SalePosAPI();
-            baginDates.BillNumber = "012345678901234567890123456789012";
-            baginDates.LotteryNumber = "ZX 84030418";
-            baginDates.LotteryPrice = 999999999;
-            baginDates.QRData = "012345678901234567890123456789012" +
+            SalePosAPI salePosAPI = new SalePosAPI();
+            salePosAPI.BillNumber = "012345678901234567890123456789012";
+            salePosAPI.LotteryNumber = "ZX 84030418";
+            salePosAPI.LotteryPrice = 999999999;
+            salePosAPI.QRData = "012345678901234567890123456789012" +
                 "012345678901234567890123456789012" +
                 "012345678901234567890123456789012" +
                 "012345678901234567890123456789012";
@@ -636,10 +636,10 @@ namespace Ones.Local.Client
                 salePosAPIItem.Qty = 7 + i;
                 salePosAPIItem.Tax = 54;
                 salePosAPIItem.TaxPrice = 546 * (decimal)i;
-                baginDates.SalePosAPIItems.Add(salePosAPIItem);
+                salePosAPI.SalePosAPIItems.Add(salePosAPIItem);
             }
 
-            sale.SalePosAPIs.Add(baginDates);
+            sale.SalePosAPIs.Add(salePosAPI);
 
             return sale;
         }
